@@ -1,0 +1,81 @@
+namespace galnoRo.INTERVAT.INTRA
+{
+    using System;
+    using fenmeTec;
+    using elroLix;
+    using garroZa;
+    using System.IO;
+    using System.Text;
+    using System.Windows.Forms;
+    using garvoTo;
+    using selmeTia;
+    using galnoRo.INTERVAT.xsd2012;
+
+    /// <summary>
+    /// Intra-community statement read line by line with the system default code page; there is no
+    /// fixed-width branch and repeated customers are not merged, so aantalKlanten counts every data
+    /// line.
+    /// </summary>
+    public class IntraOpgave : IntervatDocument
+    {
+        int aantalKlanten;
+        public IntraOpgave(string path)
+            :base()
+        {
+            Encoding wa = Encoding.Default;
+            using (StreamReader sr = new StreamReader(path, wa))
+            {
+                string lijn;
+                while ((lijn = sr.ReadLine()) != null)
+                {
+                    ILijn tmp = LijnFactory.Create(lijn);
+                    if (tmp is ILijnAgent)
+                    {
+                        lijnAgent = (ILijnAgent)tmp;
+                    }
+                    if (tmp is ILijnAangever)
+                    {
+                        lijnAangever = (ILijnAangever)tmp;
+                    }
+                    if (tmp is ILijnTotaal)
+                    {
+                        lijnTotaal = (ILijnTotaal)tmp;
+                    }
+                    if (tmp is ILijnData)
+                    {
+                        data.Add(tmp as protLijnData);
+                        aantalKlanten++;
+                    }
+                }
+            }
+        }
+
+        internal void SaveAsXML(galnoRo.dossier.Dossier dossier, string fileNaam)
+        {
+            string locatie2 = XML_Factory.MaakIntra(aantalKlanten, dossier, fileNaam, this.Test, this.lijnAgent, this.lijnAangever, this.lijnTotaal, data);
+            Clipboard.SetText(locatie2);
+            MessageBox.Show(string.Format("De locatie van het XML document werd op het clipboard geplaatst.\r\nU kan dit nu op de INTRAVAT website kleven.\r\n\r\n{0}", locatie2));
+        }
+    }
+
+    public class Lijn : protLijnData
+    {
+        public Lijn(string tekst)
+        {
+            // Trimming first means columns are counted from the first non-blank character.
+            tekst = tekst.Trim();
+            VolgNummer = int.Parse(tekst.Substring(0, 6));
+            Naam = tekst.Substring(6, 32);
+            Adres = tekst.Substring(38, 24);
+            Plaats = tekst.Substring(62, 28);
+            Land = tekst.Substring(90, 2);
+            BtwNummer = tekst.Substring(92, 12);
+            Code = tekst.Substring(104, 1);
+            // The 13-character amount treats spaces as zeros: "       125000" becomes 125000. The
+            // trimmed line needs at least 118 characters.
+            string s = tekst.Substring(105, 13);
+            s = s.Replace(' ', '0');
+            BedragEx = long.Parse(s);
+        }
+    }
+}

@@ -1,0 +1,92 @@
+using System;
+using System.Xml.Serialization;
+using System.IO;
+
+using System.Drawing.Imaging;
+using System.Windows.Forms;
+
+using galnoRo.config;
+using galnoRo.logger;
+using galmezo.lib;
+using galnoRo.Support;
+
+namespace galnoRo.config
+{
+    public class controller
+    {
+        /// <summary>
+        /// Loaded once, on first use of controller; stays null if loading failed before a Config
+        /// was made.
+        /// </summary>
+        public static Config config = GetConfig();
+
+        #region HANDLE CONFIG
+
+        private static Config GetConfig()
+        {
+            Config email = null;
+            try
+            {
+                String confFile = System.IO.Path.Combine(FolderHelper.DataFolder(), "config.xml");
+                if (File.Exists(confFile))
+                {
+                    email = bridaVan.FromDisk<Config>(confFile);
+                }
+                else
+                {
+                    email = new Config();
+                }
+                // Older or new files get the newer portal address once and are saved at once, so
+                // this step does not run again.
+                if (!email.Ready4_2010)
+                {
+                    email.urlIntravat = "https://ccff02.minfin.fgov.be/CCFF_SP1/extra/index.do";
+                    email.Ready4_2010 = true;
+                    controller.Save(email);
+                }
+            }
+            catch (Exception ex)
+            {
+                log.HandleFout(ex);
+                // Exit does not stop this method; it still returns, possibly with null.
+                MessageBox.Show("galnoRo moet gesloten worden");
+                Application.Exit();
+            }
+            return email;
+        }
+
+        /// <summary>
+        /// Errors go to a message box instead of reaching the caller.
+        /// </summary>
+        public static void SaveConfig()
+        {
+            try
+            {
+                Save(config);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
+
+        private static void Save(Config config)
+        {
+            String configFile = System.IO.Path.Combine(galnoRo.Support.FolderHelper.DataFolder(), "config.xml");
+            bridaVan.ToDisk(configFile, config);
+        }
+
+        internal static void Setup()
+        {
+            setup dlg = new setup();
+            dlg.config = config;
+            // Only an OK result writes the settings to config.xml.
+            if (dlg.ShowDialog() == DialogResult.OK)
+            {
+                SaveConfig();
+            }
+        }
+
+        #endregion
+    }
+}
