@@ -421,7 +421,7 @@ namespace galnoRo
                     bool gevonden = false;
                     // Every line is checked and each bad number gets its own message before the
                     // run is aborted, so all faults show in one pass.
-                    foreach (Lijn lijn in doc.data)
+                    foreach (INTERVAT.LISTING.Lijn lijn in doc.data)
                     {
                         if (!controles.Ondernemingsnummer.Verify(lijn.BtwNummer))
                         {

@@ -1,9 +1,8 @@
 using System;
 using System.Collections.Generic;
 using galnoRo.dossier;
-using galmezo.lib;
+using adenet.lib;
 using System.Windows.Forms;
-using galnoRo.btw;
 using galnoRo.logger;
 using galnoRo.BELCOTAX.xsd2011;
 using galnoRo.BELCOTAX.D28150;

@@ -1,7 +1,6 @@
 using System.CodeDom.Compiler;
-using galmezo.lib;
+using adenet.lib;
 using galnoRo.licentie;
-using galnoRo.BELCOTAX.xsd;
 
 
 namespace galnoRo.BELCOTAX

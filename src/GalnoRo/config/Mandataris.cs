@@ -2,8 +2,6 @@ using System;
 using System.Xml.Serialization;
 
 using galnoRo.controles;
-using galnoRo.serverExceptions;
-using galnoRo.btw;
 using System.Windows.Forms;
 using galnoRo.Support;
 using galnoRo.BELCOTAX.xsd2011;

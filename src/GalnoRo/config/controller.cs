@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 using galnoRo.config;
 using galnoRo.logger;
-using galmezo.lib;
+using adenet.lib;
 using galnoRo.Support;
 
 namespace galnoRo.config
@@ -30,7 +30,7 @@ namespace galnoRo.config
                 String confFile = System.IO.Path.Combine(FolderHelper.DataFolder(), "config.xml");
                 if (File.Exists(confFile))
                 {
-                    email = bridaVan.FromDisk<Config>(confFile);
+                    email = adeXML.FromDisk<Config>(confFile);
                 }
                 else
                 {
@@ -73,7 +73,7 @@ namespace galnoRo.config
         private static void Save(Config config)
         {
             String configFile = System.IO.Path.Combine(galnoRo.Support.FolderHelper.DataFolder(), "config.xml");
-            bridaVan.ToDisk(configFile, config);
+            adeXML.ToDisk(configFile, config);
         }
 
         internal static void Setup()

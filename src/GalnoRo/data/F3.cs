@@ -78,7 +78,7 @@ namespace galnoRo.data
             }
             tr.Close();
             // With either licence flag set, Vak71 and Vak72 stay as read from the file.
-            if (!HulpLicentie.licentie.meldaraVersie && !HulpLicentie.licentie.jalveNixVersie)
+            if (!HulpLicentie.licentie.lucasVersie && !HulpLicentie.licentie.fiscoComfortVersie)
             {
                 aangifte.Bereken();
             }

@@ -2,6 +2,8 @@ using System;
 
 namespace galnoRo.dossier
 {
+    internal delegate void DossierChanged(object sender, DossierEventArgs args);
+
     /// <summary>
     /// Carries one dossier to event handlers; it is set only through the constructor.
     /// </summary>

@@ -1,7 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using System.IO;
-using galmezo.lib;
+using adenet.lib;
 using galnoRo.dossier;
 using System.Windows.Forms;
 using galnoRo.logger;
@@ -82,7 +82,7 @@ namespace galnoRo.licentie
                 {
                     if (File.Exists(licentieFileNaampad))
                     {
-                        _licentie = bridaVan.FromDisk<Licentie>(licentieFileNaampad);
+                        _licentie = adeXML.FromDisk<Licentie>(licentieFileNaampad);
                     }
                     else
                     {
@@ -121,7 +121,7 @@ namespace galnoRo.licentie
         public static void SaveToDisk(Licentie lic)
         {
             string licentieFileNaampad = Path.Combine(galnoRo.Support.FolderHelper.DataFolder(), registratieFileNaam);
-            bridaVan.ToDisk(licentieFileNaampad, lic);
+            adeXML.ToDisk(licentieFileNaampad, lic);
         }
 
         private void OnLicentieHouderChanged()
@@ -196,6 +196,8 @@ namespace galnoRo.licentie
         public RepresentativeIdType RepresentativeId_Type { get; set; }
         public string RepresentativeId { get; set; }
     }
+
+    internal delegate void LicentieHouderChanged(object sender, LicentieEventArgs args);
 
     class LicentieEventArgs : EventArgs
     {

@@ -6,6 +6,8 @@ using System.ComponentModel;
 
 namespace galnoRo.update
 {
+    public delegate void UpdaterCloseApp(object sender, EventArgs args);
+
     class Updater
     {
         private Licentie licentie ;

@@ -1,14 +1,9 @@
 namespace galnoRo.INTERVAT.INTRA
 {
     using System;
-    using fenmeTec;
-    using elroLix;
-    using garroZa;
     using System.IO;
     using System.Text;
     using System.Windows.Forms;
-    using garvoTo;
-    using selmeTia;
     using galnoRo.INTERVAT.xsd2012;
 
     /// <summary>

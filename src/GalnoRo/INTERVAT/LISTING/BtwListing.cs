@@ -2,14 +2,9 @@ namespace galnoRo.INTERVAT.LISTING
 {
     using System;
     using System.Linq;
-    using fenmeTec;
-    using elroLix;
-    using garroZa;
     using System.IO;
     using System.Text;
     using System.Windows.Forms;
-    using garvoTo;
-    using selmeTia;
     using galnoRo.INTERVAT.xsd2012;
 
     /// <summary>
