@@ -26,9 +26,8 @@ namespace Belcotax_2010
             {
                 var xdoc = new XmlDocument();
                 XmlTextReader textReader = null;
-                // Wraps the given XML in an element named after the type. For example, type
-                // Fiche28101 with "<x/>" gives "<Fiche28101><x/></Fiche28101>".
-                string textToBeParsed = string.Format("<{0}>{1}</{0}>", t.Name, xml);
+                // The XML is a whole element as ToXml gives it, e.g. "<Fiche28101>...</Fiche28101>".
+                string textToBeParsed = xml;
                 try
                 {
                     textReader = new XmlTextReader(new StringReader(textToBeParsed));
@@ -40,8 +39,7 @@ namespace Belcotax_2010
                     if (textReader != null) textReader.Close();
                 }
                 
-                // Deserializes from the loaded document's root element, which is the wrapper built
-                // above.
+                // Deserializes from the loaded document's root element.
                 using (var xmlReader = new XmlNodeReader(xdoc.DocumentElement))
                 {
                     var xmlSerializer = new XmlSerializer(t);

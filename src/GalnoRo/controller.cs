@@ -99,8 +99,8 @@ namespace galnoRo
             // Directory.GetDirectories throws when path does not exist. Nothing here catches that.
             foreach (string d in Directory.GetDirectories(path, pattern))
             {
-                // Keeps only the last segment, so callers get folder names rather than full paths.
-                string[] s = d.Split('\\');
+                // Keeps only the last segment after '\' or '/' (Mono), so callers get folder names.
+                string[] s = d.Split('\\', '/');
                 string baseName = s[s.Length - 1];
 
                 dirs.Add(baseName);

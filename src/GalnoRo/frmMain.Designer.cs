@@ -35,6 +35,7 @@ namespace galnoRo
     private ToolStripMenuItem fRToolStripMenuItem;
     private ToolStripStatusLabel lblGoedkeuring;
     private ToolStripMenuItem licentieInformatieToolStripMenuItem;
+    private ToolStripMenuItem licentiebestandToolStripMenuItem;
     private ToolStripMenuItem licentieToolStripMenuItem;
     private MenuStrip menuStrip1;
     private ToolStripMenuItem nLToolStripMenuItem;
@@ -126,6 +127,7 @@ namespace galnoRo
       this.licentieToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
       this.registratieToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
       this.licentieInformatieToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+      this.licentiebestandToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
       this.taalToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
       this.TaalFransToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
       this.TaalNederlandsToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
@@ -441,7 +443,8 @@ namespace galnoRo
       // 
       this.licentieToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.registratieToolStripMenuItem1,
-            this.licentieInformatieToolStripMenuItem});
+            this.licentieInformatieToolStripMenuItem,
+            this.licentiebestandToolStripMenuItem});
       this.licentieToolStripMenuItem.Name = "licentieToolStripMenuItem";
       resources.ApplyResources(this.licentieToolStripMenuItem, "licentieToolStripMenuItem");
       // 
@@ -456,6 +459,12 @@ namespace galnoRo
       this.licentieInformatieToolStripMenuItem.Name = "licentieInformatieToolStripMenuItem";
       resources.ApplyResources(this.licentieInformatieToolStripMenuItem, "licentieInformatieToolStripMenuItem");
       this.licentieInformatieToolStripMenuItem.Click += new System.EventHandler(this.LicentieInformatieToolStripMenuItemClick);
+      // 
+      // licentiebestandToolStripMenuItem
+      // 
+      this.licentiebestandToolStripMenuItem.Name = "licentiebestandToolStripMenuItem";
+      resources.ApplyResources(this.licentiebestandToolStripMenuItem, "licentiebestandToolStripMenuItem");
+      this.licentiebestandToolStripMenuItem.Click += new System.EventHandler(this.licentiebestandToolStripMenuItem_Click);
       // 
       // taalToolStripMenuItem
       // 

@@ -163,7 +163,7 @@ namespace galnoRo.licentie
                                  adres1,
                                  adres2,
                                  postCode + "  " + gemeente,
-                                 ondernemingsNummer};
+                                 ondernemingsNummer ?? ""}; // Mono: TextBox.Lines fails on a null last line
         }
 
         internal void Verify()

@@ -64,7 +64,7 @@ namespace galnoRo.INTERVAT.INTRA
             Adres = tekst.Substring(38, 24);
             Plaats = tekst.Substring(62, 28);
             Land = tekst.Substring(90, 2);
-            BtwNummer = tekst.Substring(92, 12);
+            BtwNummer = tekst.Substring(92, 12).Trim();
             Code = tekst.Substring(104, 1);
             // The 13-character amount treats spaces as zeros: "       125000" becomes 125000. The
             // trimmed line needs at least 118 characters.

@@ -73,12 +73,21 @@ namespace galnoRo.INTERVAT.LISTING
                     {
                         this.lijnTotaal=(ILijnTotaal)tmp;
                     }
-                    // Every data record is added and counted here, even when its VAT number
-                    // repeats; only the line-based reader merges.
+                    // Records with the same BtwNummer are merged into the first one, as in the
+                    // line-based reader.
                     if (tmp is ILijnData)
                     {
-                        data.Add((protLijnData)(tmp as Lijn));
-                        aantalAfnemers++;
+                        protLijnData lijn2 = data.Cast<protLijnData>().Where(l => l.BtwNummer.Equals(((protLijnData)tmp).BtwNummer)).FirstOrDefault();
+                        if (lijn2 != null)
+                        {
+                            lijn2.BedragBTW += ((protLijnData)tmp).BedragBTW;
+                            lijn2.BedragEx += ((protLijnData)tmp).BedragEx;
+                        }
+                        else
+                        {
+                            data.Add((protLijnData)(tmp as Lijn));
+                            aantalAfnemers++;
+                        }
                     }
                 }
                 sr.Close();

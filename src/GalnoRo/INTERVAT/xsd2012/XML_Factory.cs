@@ -98,14 +98,15 @@ namespace galnoRo.INTERVAT.xsd2012
 			if (HulpLicentie.licentie.agentRepr)
 			{
 				vat.Representative = new aangifte.Representative_Type();
-				vat.Representative.Name = HttpUtility.HtmlEncode(HulpLicentie.licentie.licentieHouder);
+				vat.Representative.Name = HulpLicentie.licentie.licentieHouder;
 				vat.Representative.Phone = HulpLicentie.licentie.Telefoon;
 				vat.Representative.PostCode = HulpLicentie.licentie.postCode;
-				vat.Representative.City = HttpUtility.HtmlEncode(HulpLicentie.licentie.gemeente);
+				vat.Representative.City = HulpLicentie.licentie.gemeente;
 				vat.Representative.CountryCode = HulpLicentie.licentie.ISOCodeLand;
 				vat.Representative.EmailAddress = HulpLicentie.licentie.email;
-				vat.Representative.Street = HttpUtility.HtmlEncode(HulpLicentie.licentie.adres1);
+				vat.Representative.Street = HulpLicentie.licentie.adres1;
 				vat.Representative.RepresentativeID = new aangifte.RepresentativeID_Type();
+				vat.Representative.RepresentativeID.identificationType = (aangifte.RepresentativeIDType_Type)Enum.Parse(typeof(aangifte.RepresentativeIDType_Type), HulpLicentie.licentie.RepresentativeId_Type.ToString());
 				vat.Representative.RepresentativeID.issuedBy = HulpLicentie.licentie.RepresentativeId_IssuedBy;
 				vat.Representative.RepresentativeID.Value = HulpLicentie.licentie.RepresentativeId.ToString().Replace(".", "");
 			}
@@ -121,12 +122,13 @@ namespace galnoRo.INTERVAT.xsd2012
 
 			vdt.Declarant = new aangifte.Declarant_Type();
 			vdt.Declarant.VATNumber = _dossier.ondernemingsNummer.Replace(".", "");
-			vdt.Declarant.Name = HttpUtility.HtmlEncode(_dossier.naam);
-			vdt.Declarant.Street = HttpUtility.HtmlEncode(_dossier.adres1);
+			// Plain text: the serializer escapes it, so "&" and "é" reach the portal as they are.
+			vdt.Declarant.Name = _dossier.naam;
+			vdt.Declarant.Street = _dossier.adres1;
 			vdt.Declarant.PostCode = _dossier.postCode.ToString();
-			vdt.Declarant.City = HttpUtility.HtmlEncode(_dossier.gemeente);
+			vdt.Declarant.City = _dossier.gemeente;
 			vdt.Declarant.CountryCode = _dossier.ISOCodeLand;
-			vdt.Declarant.EmailAddress = HttpUtility.HtmlEncode(_dossier.eMail); ;
+			vdt.Declarant.EmailAddress = _dossier.eMail;
 			vdt.Declarant.Phone = _dossier.telOndertekenaar.Replace("/", "").Replace(".", "");
 
 			vdt.Period = new VATPeriod_Type();
@@ -147,7 +149,7 @@ namespace galnoRo.INTERVAT.xsd2012
 			vdt.Ask.Restitution = btwAangifte.Terugbetaling ? YesNo_Type.YES : YesNo_Type.NO;
 			vdt.Ask.Payment = btwAangifte.BetaalFormulier ? YesNo_Type.YES : YesNo_Type.NO;
 
-			vdt.Comment = HttpUtility.HtmlEncode(btwAangifte.Kommentaar);
+			vdt.Comment = btwAangifte.Kommentaar;
 
 			// Grids 00-03, 49, 54-64 and 81-88 are always written, even when zero. Grids 44-48 and
 			// 91 are written only when non-zero.
@@ -347,13 +349,13 @@ namespace galnoRo.INTERVAT.xsd2012
 			if (HulpLicentie.licentie.agentRepr)
 			{
 				clc.Representative = new listing.Representative_Type();
-				clc.Representative.Name = HttpUtility.HtmlEncode(HulpLicentie.licentie.licentieHouder);
+				clc.Representative.Name = HulpLicentie.licentie.licentieHouder;
 				clc.Representative.Phone = HulpLicentie.licentie.Telefoon;
 				clc.Representative.PostCode = HulpLicentie.licentie.postCode;
-				clc.Representative.City = HttpUtility.HtmlEncode(HulpLicentie.licentie.gemeente);
+				clc.Representative.City = HulpLicentie.licentie.gemeente;
 				clc.Representative.CountryCode = HulpLicentie.licentie.ISOCodeLand;
-				clc.Representative.EmailAddress = HttpUtility.HtmlEncode(HulpLicentie.licentie.email);
-				clc.Representative.Street = HttpUtility.HtmlEncode(HulpLicentie.licentie.adres1);
+				clc.Representative.EmailAddress = HulpLicentie.licentie.email;
+				clc.Representative.Street = HulpLicentie.licentie.adres1;
 				clc.Representative.RepresentativeID = new listing.RepresentativeID_Type();
 				var hier = (listing.RepresentativeIDType_Type)Enum.Parse(typeof(listing.RepresentativeIDType_Type), HulpLicentie.licentie.RepresentativeId_Type.ToString());
 				clc.Representative.RepresentativeID.identificationType = hier;
@@ -375,12 +377,13 @@ namespace galnoRo.INTERVAT.xsd2012
 				clt.Declarant.VATNumber = "0473475212";
 			else
 				clt.Declarant.VATNumber = dossier.ondernemingsNummer.Replace(".", "");
-            clt.Declarant.Name = HttpUtility.HtmlEncode(dossier.naam);
-            clt.Declarant.Street = HttpUtility.HtmlEncode(dossier.adres1);
+            // Plain text: the serializer escapes it, so "&" and "é" reach the portal as they are.
+            clt.Declarant.Name = dossier.naam;
+            clt.Declarant.Street = dossier.adres1;
             clt.Declarant.PostCode = dossier.postCode.ToString();
-            clt.Declarant.City = HttpUtility.HtmlEncode(dossier.gemeente);
+            clt.Declarant.City = dossier.gemeente;
 			clt.Declarant.CountryCode = dossier.ISOCodeLand;
-            clt.Declarant.EmailAddress = HttpUtility.HtmlEncode(dossier.eMail);
+            clt.Declarant.EmailAddress = dossier.eMail;
 			clt.Declarant.Phone = dossier.telOndertekenaar.Replace("/", "").Replace(".", "");
 
 			// The period is passed through as stored on the declarant line, with no reformatting.

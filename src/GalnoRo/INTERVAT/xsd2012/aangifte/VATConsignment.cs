@@ -19,7 +19,7 @@ namespace galnoRo.INTERVAT.xsd2012.aangifte {
         
         private static System.Xml.Serialization.XmlSerializer serializer;
 
-		[XmlElement(Order = 0, IsNullable = true)]
+		[XmlElement(Order = 0)]
         public Representative_Type Representative {
             get {
                 return this.representativeField;
