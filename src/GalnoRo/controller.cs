@@ -235,7 +235,7 @@ namespace galnoRo
 
         internal static talen ConfigTaal()
         {
-            return talen.N;
+            return config.controller.config.taal;
         }
 
         #endregion taal

@@ -364,7 +364,7 @@ namespace galnoRo
     {
       // KeyState bits are 4 for Shift, 8 for Ctrl and 32 for Alt, so 40 is Ctrl+Alt. Ctrl+Alt or
       // Alt gives Link, Shift gives Move and Ctrl gives Copy, each only if the source allows that
-      // effect. Otherwise the drop is a Move when allowed, else refused.
+      // effect. Otherwise a Move when allowed, else a Copy when allowed (Mono offers only Copy).
       if ((e.KeyState & 40) == 40 &&
           (e.AllowedEffect & DragDropEffects.Link) == DragDropEffects.Link)
         e.Effect = DragDropEffects.Link;
@@ -380,7 +380,7 @@ namespace galnoRo
       else if ((e.AllowedEffect & DragDropEffects.Move) == DragDropEffects.Move)
         e.Effect = DragDropEffects.Move;
       else
-        e.Effect = DragDropEffects.None;
+        e.Effect = e.AllowedEffect & DragDropEffects.Copy;
     }
 
     private void lbHistoriek_DragDrop(object sender, DragEventArgs e)
@@ -425,7 +425,7 @@ namespace galnoRo
     private void LicentieInformatieToolStripMenuItemClick(object sender, EventArgs e)
     {
       MessageBox.Show(
-        string.Format("Evaluatie aktief: {0}\r\nVervaldatum: {1}\r\nHardware Lock: {2}\r\nLicentie geldig: {3}",
+        string.Format("Evaluatie aktief: {0}\r\nVervaldatum: {1}\r\nHardware Lock: {2}\r\nLicentie geldig: {4}",
                       HulpLicentie.licentie.Trial,
                       HulpLicentie.licentie.vervalDatum,
                       false,

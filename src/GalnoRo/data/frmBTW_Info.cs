@@ -27,7 +27,7 @@ namespace galnoRo.data
             // 
             this.lblUitleg.Location = new System.Drawing.Point(12, 12);
             this.lblUitleg.Name = "lblUitleg";
-            this.lblUitleg.Size = new System.Drawing.Size(456, 230);
+            this.lblUitleg.Size = new System.Drawing.Size(456, 140);
             this.lblUitleg.TabIndex = 0;
             this.lblUitleg.Text = "Laatste aangifte van het jaar\r\n\r\n" +
                 "NIHIL: sedert 2010 kan geen NIHIL klantenlisting meer ingediend worden. Hebt u geen " +
@@ -41,7 +41,7 @@ namespace galnoRo.data
             // btnOK
             // 
             this.btnOK.DialogResult = System.Windows.Forms.DialogResult.OK;
-            this.btnOK.Location = new System.Drawing.Point(393, 250);
+            this.btnOK.Location = new System.Drawing.Point(393, 160);
             this.btnOK.Name = "btnOK";
             this.btnOK.Size = new System.Drawing.Size(75, 23);
             this.btnOK.TabIndex = 1;
@@ -53,7 +53,7 @@ namespace galnoRo.data
             this.AcceptButton = this.btnOK;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(480, 285);
+            this.ClientSize = new System.Drawing.Size(480, 195);
             this.Controls.Add(this.lblUitleg);
             this.Controls.Add(this.btnOK);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;

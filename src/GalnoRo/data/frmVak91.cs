@@ -27,7 +27,7 @@ namespace galnoRo.data
             // 
             this.lblUitleg.Location = new System.Drawing.Point(12, 12);
             this.lblUitleg.Name = "lblUitleg";
-            this.lblUitleg.Size = new System.Drawing.Size(416, 180);
+            this.lblUitleg.Size = new System.Drawing.Size(416, 150);
             this.lblUitleg.TabIndex = 0;
             this.lblUitleg.Text = "Dit is de aangifte van december.\r\n\r\n" +
                 "Rooster 91 vermeldt het bedrag van de btw die werkelijk verschuldigd is voor de handelingen " +
@@ -38,7 +38,7 @@ namespace galnoRo.data
             // btnOK
             // 
             this.btnOK.DialogResult = System.Windows.Forms.DialogResult.OK;
-            this.btnOK.Location = new System.Drawing.Point(353, 200);
+            this.btnOK.Location = new System.Drawing.Point(353, 170);
             this.btnOK.Name = "btnOK";
             this.btnOK.Size = new System.Drawing.Size(75, 23);
             this.btnOK.TabIndex = 1;
@@ -50,7 +50,7 @@ namespace galnoRo.data
             this.AcceptButton = this.btnOK;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(440, 235);
+            this.ClientSize = new System.Drawing.Size(440, 205);
             this.Controls.Add(this.lblUitleg);
             this.Controls.Add(this.btnOK);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
