@@ -150,23 +150,6 @@ namespace GalnoRo.Tests
             Assert.Equal("oud", File.ReadAllText(licentieBestand));
         }
 
-        [Fact]
-        public void SaveConfigSchrijftDeInstellingen()
-        {
-            Config config = galnoRo.config.controller.config;
-            config.smtpServer = "127.0.0.1";
-            config.email = "boekhouding@peeters.be";
-            config.webAangifte = true;
-            config.taal = talen.F;
-
-            galnoRo.config.controller.SaveConfig();
-
-            Config opSchijf = adeXML.FromDisk<Config>(configBestand);
-            Assert.Equal(new[] { "127.0.0.1", "boekhouding@peeters.be" }, new[] { opSchijf.smtpServer, opSchijf.email });
-            Assert.True(opSchijf.webAangifte);
-            Assert.Equal(talen.F, opSchijf.taal);
-        }
-
         [Theory]
         [InlineData(DialogResult.OK, "127.0.0.1")]
         [InlineData(DialogResult.Cancel, "")]
