@@ -91,9 +91,7 @@ namespace GalnoRo.Tests
 
             Assert.Equal("0123456749", opgave.lijnAangever.OndernemingsNummer);
             Assert.Equal(32024u, opgave.lijnAangever.Periode);
-            Assert.Equal("E", opgave.lijnAangever.Munt);
             Assert.Equal(1, opgave.lijnAgent.Aantal);
-            Assert.StartsWith("BOEKHOUDER CVBA", opgave.lijnAgent.Naam);
             Assert.Equal(165050, opgave.lijnTotaal.Totaal);
             Assert.Equal(2, ((Lijn999999)opgave.lijnTotaal).AantalKlanten);
             Assert.Equal("0123456749", ((Lijn999999)opgave.lijnTotaal).OndernemingsNummer);

@@ -90,7 +90,6 @@ namespace GalnoRo.Tests
 
             Assert.Equal("0123456749", doc.lijnAangever.OndernemingsNummer);
             Assert.Equal(2024u, doc.lijnAangever.Periode);
-            Assert.Equal("LISTING TEST NV", doc.lijnAangever.Naam);
             Assert.Equal(1, doc.lijnAgent.Aantal);
             Assert.Equal(175050, doc.lijnTotaal.Totaal);
             Assert.Equal(36761, ((Lijn999999)doc.lijnTotaal).TotaalBTW);

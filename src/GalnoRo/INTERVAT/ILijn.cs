@@ -26,11 +26,6 @@ namespace galnoRo.INTERVAT
     {
         uint Periode { get; set; }
         string OndernemingsNummer { get; set; }
-        string Naam { get; set; }
-        string Adres { get; set; }
-        string Plaats { get; set; }
-        string Land { get; set; }
-        string Munt { get; set; }
     }
 
     /// <summary>
@@ -39,9 +34,6 @@ namespace galnoRo.INTERVAT
     public interface ILijnAgent : ILijn
     {
         int Aantal { get; set; }
-        string Naam { get; set; }
-        string Straat { get; set; }
-        string Plaats { get; set; }
     }
 
     /// <summary>
