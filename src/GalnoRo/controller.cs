@@ -83,6 +83,7 @@ namespace galnoRo
         internal static void Close()
         {
             config.controller.SaveConfig();
+            DoNotShow.Instance.Bewaar();
         }
         #endregion Afsluiten
         #region Dossier beheer

@@ -148,8 +148,15 @@ namespace galnoRo
     }
 
     private static BackgroundWorker bw = new BackgroundWorker();
+    private static bool bwOpnieuw;
     private void UpdateHistoriek()
     {
+      // A load asked for while the worker runs starts again when it completes.
+      if (bw.IsBusy)
+      {
+        bwOpnieuw = true;
+        return;
+      }
       // The worker is static and shared, so handlers are removed before being added again. Without
       // this, every call would add another pair and one run would load and fill the history
       // several times.
@@ -165,6 +172,12 @@ namespace galnoRo
     /// </summary>
     private void UpdateHistoriekCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
+      if (bwOpnieuw)
+      {
+        bwOpnieuw = false;
+        UpdateHistoriek();
+        return;
+      }
       lbHistoriek.Items.Clear();
       if (e.Result != null)
       {
@@ -402,8 +415,12 @@ namespace galnoRo
         return;
 
       string sTargetBestand = Path.Combine(_dossier.dossierPath(), Path.GetFileName(sBestand));
-      // The effect chosen in DragOver decides whether the source file is moved or copied. Both
-      // calls throw when a file with that name already exists in the dossier folder.
+      if (File.Exists(sTargetBestand))
+      {
+        MessageBox.Show(string.Format("Het bestand: {0}  bestaat reeds in deze historiek", Path.GetFileName(sBestand)), "Historiek");
+        return;
+      }
+      // The effect chosen in DragOver decides whether the source file is moved or copied.
       if (e.Effect == DragDropEffects.Move)
       {
         File.Move(sBestand, sTargetBestand);

@@ -1,7 +1,9 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using galnoRo;
@@ -33,7 +35,7 @@ namespace GalnoRo.Tests
             lic = new HulpLicentie().GetLicentieHouder();
             dossier = new Dossier
             {
-                naam = "Aangifte Test BVBA", adres1 = "Kerkstraat 1", postCode = "9000", gemeente = "Gent",
+                naam = "Aangifte & Test BVBA", adres1 = "Kerkstraat 1", postCode = "9000", gemeente = "Gent",
                 ISOCodeLand = "BE", ondernemingsNummer = "0123.456.749", eMail = "info@aangifte.be",
                 telOndertekenaar = "09/123.45.67", ondertekenaar = "Jan Peeters", hoedanigheid = "zaakvoerder",
                 dossierNaam = "BTW" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".BCS",
@@ -59,7 +61,8 @@ namespace GalnoRo.Tests
         public void F3MaandAangifte()
         {
             BTWaangifte a = LeesF3(true, "PERIODE=M052024", "BEGIN=01/05/2024", "EINDE=31/05/2024",
-                "VAK03=1000.50", "vak54=210.11", "VAK59=50", "VAK82=abc", "XX=5", "zonder gelijkteken");
+                "VAK03=1000.50", "vak54=210.11", "VAK59=50", "VAK82=abc", "XX=5", "zonder gelijkteken",
+                "KOMMENTAAR=mei", "PERIODE=062024");
 
             Assert.True(a.MaandAangifte);
             Assert.Equal(5, a.Periode);
@@ -70,6 +73,7 @@ namespace GalnoRo.Tests
             // Without the Lucas or FiscoComfort flag, 71 and 72 are computed: 210.11 - 50.
             Assert.Equal(160.11m, a.Vak71);
             Assert.Equal(0m, a.Vak72);
+            Assert.Equal("", a.Kommentaar);
         }
 
         [Theory]
@@ -179,6 +183,11 @@ namespace GalnoRo.Tests
                 controle.Invoke(frm, new object[] { null, EventArgs.Empty });
                 Assert.Empty(fouten.Items);
                 Assert.True(Vind("btnAangifte").Enabled);
+
+                Vind("edtPeriode").Text = "";
+                controle.Invoke(frm, new object[] { null, EventArgs.Empty });
+                Assert.Equal(new[] { "Gelieve een geldige periode en een geldig jaar in te geven." }, fouten.Items.Cast<string>());
+                Assert.False(Vind("btnAangifte").Enabled);
             }
         }
 
@@ -217,6 +226,7 @@ namespace GalnoRo.Tests
             XElement aangifte = root.Element(Vat + "VATDeclaration");
             Assert.Equal("0123456749", (string)aangifte.Element(Vat + "Declarant").Element(Common + "VATNumber"));
             Assert.Equal("Gent", (string)aangifte.Element(Vat + "Declarant").Element(Common + "City"));
+            Assert.Equal("Aangifte & Test BVBA", (string)aangifte.Element(Vat + "Declarant").Element(Common + "Name"));
             Assert.Equal("2", (string)aangifte.Element(Vat + "Period").Element(Vat + "Quarter"));
             Assert.Equal("Liège & Co", (string)aangifte.Element(Vat + "Comment"));
             Assert.Equal("100.25", (string)aangifte.Element(Vat + "Data").Elements(Vat + "Amount").Single(e => (string)e.Attribute("GridNumber") == "1"));
@@ -231,8 +241,18 @@ namespace GalnoRo.Tests
             else
                 Assert.Null(mandatarisElement);
 
+            // Read back on a machine whose culture has a dot as decimal separator.
             doc625 terug = new doc625();
-            terug.ReadFromFile(bestand);
+            CultureInfo cultuur = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+            try
+            {
+                terug.ReadFromFile(bestand);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = cultuur;
+            }
             BTWaangifte b = terug.btwAangifte;
             Assert.True(b.OudeAangifte);
             Assert.False(b.MaandAangifte);

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using adenet.lib;
 using galnoRo;
@@ -151,20 +150,50 @@ namespace GalnoRo.Tests
             return (DoNotShow)Activator.CreateInstance(typeof(DoNotShow), true);
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        static void VerbergInEenLijstDieVerdwijnt(string naam)
+        [Fact]
+        public void VerborgenDossierBlijftVerborgenNaHetAfsluiten()
         {
-            NieuweLijst().Add(naam);
+            DoNotShow.Instance.Add("Verborgen.BCS");
+            controller.Close();
+
+            Assert.True(NieuweLijst().Exists("VERBORGEN.bcs"));
+            DoNotShow.Instance.Remove("Verborgen.BCS");
+            controller.Close();
         }
 
         [Fact]
-        public void VerborgenDossierBlijftVerborgenInEenNieuweLijst()
+        public void HistoriekLaadtBijElkeKeuzeEnOverschrijftGeenBestand()
         {
-            VerbergInEenLijstDieVerdwijnt("Verborgen.BCS");
-            GC.Collect();
-            GC.WaitForPendingFinalizers();
+            Dossier d = Volledig();
+            d.dossierNaam = "Drop.BCS";
+            string dossierMap = d.dossierPath();
+            mappen.Add(Path.GetDirectoryName(dossierMap));
+            Directory.CreateDirectory(dossierMap);
+            File.WriteAllText(Path.Combine(dossierMap, "BTW52024.xml"), "ingediend");
+            string bron = Path.Combine(map, "BTW52024.xml");
+            File.WriteAllText(bron, "nieuw");
 
-            Assert.True(NieuweLijst().Exists("VERBORGEN.bcs"));
+            using (Dialogen dialogen = new Dialogen(DialogResult.Yes))
+            using (frmMain frm = new frmMain())
+            {
+                typeof(frmMain).GetField("_dossier", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(frm, d);
+                ListBox historiek = (ListBox)frm.Controls.Find("lbHistoriek", true).Single();
+                MethodInfo update = typeof(frmMain).GetMethod("UpdateHistoriek", BindingFlags.Instance | BindingFlags.NonPublic, null, Type.EmptyTypes, null);
+
+                // A second selection while the first load still runs.
+                update.Invoke(frm, null);
+                update.Invoke(frm, null);
+                DateTime tot = DateTime.Now.AddSeconds(10);
+                while (historiek.Items.Count == 0 && DateTime.Now < tot)
+                    Application.DoEvents();
+                Assert.Equal(new[] { "BTW52024.xml" }, historiek.Items.Cast<string>());
+
+                DataObject data = new DataObject(DataFormats.FileDrop, new[] { bron });
+                typeof(frmMain).GetMethod("lbHistoriek_DragDrop", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(frm, new object[] { historiek, new DragEventArgs(data, 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy) });
+                Assert.Equal(new[] { "Historiek", "Historiek" }, dialogen.Titels);
+            }
+            Assert.Equal("ingediend", File.ReadAllText(Path.Combine(dossierMap, "BTW52024.xml")));
         }
 
         [Theory]

@@ -198,5 +198,20 @@ namespace GalnoRo.Tests
             Assert.Equal("Een opgave met meer dan 1 bedrijf wordt niet ondersteund", fout.Message);
             Assert.False(File.Exists(Path.Combine(map, "listing.xml")));
         }
+
+        [Fact]
+        public void KlantenlijstLeestHaarEigenXmlTerug()
+        {
+            var listing = new GalnoRo.INTERVAT.Xsd2010.Listing.ClientListTypeCollection();
+            listing.Add(new GalnoRo.INTERVAT.Xsd2010.Listing.ClientListType { Amount = 31500, TurnOver = 150000, SequenceNum = 1 });
+            var intra = new GalnoRo.INTERVAT.Xsd2010.Intra.ClientListTypeCollection();
+            intra.Add(new GalnoRo.INTERVAT.Xsd2010.Intra.ClientListType { Amount = 125000, Period = "032024", SequenceNum = 1 });
+
+            var listingTerug = GalnoRo.INTERVAT.Xsd2010.Listing.ClientListTypeCollection.FromXml(listing.Xml)[0];
+            var intraTerug = GalnoRo.INTERVAT.Xsd2010.Intra.ClientListTypeCollection.FromXml(intra.Xml)[0];
+
+            Assert.Equal(new long[] { 31500, 150000, 1 }, new long[] { listingTerug.Amount, listingTerug.TurnOver, listingTerug.SequenceNum });
+            Assert.Equal(new object[] { 125000L, "032024" }, new object[] { intraTerug.Amount, intraTerug.Period });
+        }
     }
 }

@@ -176,14 +176,14 @@ namespace galnoRo.data
         }
 
         /// <summary>
-        /// Matches the name ignoring case and sets the first property found; names with no property
-        /// are ignored. The value is a Decimal, so only Decimal properties can take it.
+        /// Matches the name ignoring case and sets the first Decimal property found; names with no
+        /// Decimal property are ignored.
         /// </summary>
         public void SetProperty(String prop, Decimal val)
         {
             foreach (System.Reflection.PropertyInfo pi in typeof(BTWaangifte).GetProperties())
             {
-                if (pi.Name.Equals(prop, StringComparison.CurrentCultureIgnoreCase))
+                if (pi.Name.Equals(prop, StringComparison.CurrentCultureIgnoreCase) && pi.PropertyType == typeof(Decimal))
                 {
                     pi.SetValue(this, val, System.Reflection.BindingFlags.SetProperty,
                          null, null, null);

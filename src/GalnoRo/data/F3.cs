@@ -32,7 +32,7 @@ namespace galnoRo.data
                         if ((delen[1].ToUpper().StartsWith("M") || (delen[1].ToUpper().StartsWith("T"))))
                         {
                             // "M052024" gives period 5 of 2024. A value without an "M" or "T"
-                            // prefix falls through to the amount parsing below.
+                            // prefix falls through to the amount parsing below and is ignored there.
                             aangifte.Periode = Int32.Parse(delen[1].Substring(1, 2));
                             aangifte.PeriodeJaar = Int32.Parse(delen[1].Substring(3, 4));
                             continue;

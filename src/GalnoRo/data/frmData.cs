@@ -100,7 +100,8 @@ namespace galnoRo.data
         /// </summary>
         private void GetData()
         {
-            // Int32.Parse throws a FormatException when the text is empty or not an integer.
+            // Int32.Parse throws a FormatException when the text is empty or not an integer;
+            // btnControle_Click reports it.
             _data.Periode = Int32.Parse(edtPeriode.Text);
             _data.PeriodeJaar = Int32.Parse(edtJaar.Text);
             _data.BetaalFormulier = cbBetaalFormulieren.Checked;
@@ -219,7 +220,16 @@ namespace galnoRo.data
             lbErrors.Dock = DockStyle.Fill;
             
 
-            GetData();
+            try
+            {
+                GetData();
+            }
+            catch (FormatException)
+            {
+                btnAangifte.Enabled = false;
+                lbErrors.Items.Add("Gelieve een geldige periode en een geldig jaar in te geven.");
+                return;
+            }
             
             // Runs before Bereken, so Vak71 and Vak72 still hold the amounts typed on screen and
             // the message can show them next to the computed ones.

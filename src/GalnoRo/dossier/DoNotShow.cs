@@ -40,9 +40,9 @@ namespace galnoRo.dossier
         }
 
         /// <summary>
-        /// The list is written back only when this finalizer runs.
+        /// Writes the list back; controller.Close calls it when galnoRo closes.
         /// </summary>
-        ~DoNotShow()
+        public void Bewaar()
         {
             File.WriteAllLines(GetBestand(), Items.ToArray());
         }

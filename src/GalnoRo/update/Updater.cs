@@ -63,7 +63,7 @@ namespace galnoRo.update
                     if(MessageBox.Show($"Nieuwe versie: {nieuweVersie}\r\nHuidige versie: {huidigeVersie}\r\n\r\nUpdate downloaden ?", "Update ?",MessageBoxButtons.YesNo) == DialogResult.Yes)
                     {
                         StaticVariables.VariableSettings.laatsteVersieControle = DateTime.MinValue;
-                        Process.Start(@"http://www.vatvendor.example/download/setup.exe");
+                        Process.Start(@"https://www.vatvendor.example/download/setup.exe");
                         if (updaterCloseApp != null)
                         {
                             updaterCloseApp(sender, new EventArgs());

@@ -79,9 +79,8 @@ namespace galnoRo.INTERVAT.xsd2012
 				// Each GridNumber maps onto a property by two-digit name, so grid 1 becomes
 				// "Vak01" and grid 54 becomes "Vak54".
 				int num = int.Parse(nl[i].Attributes["GridNumber"].Value);
-				// The file writes amounts with a dot. Turning it into a comma means the parse
-				// relies on a current culture whose decimal separator is a comma.
-				decimal d = decimal.Parse(nl[i].InnerText.Replace('.', ','));
+				// The file writes amounts with a dot, read as such whatever the current culture.
+				decimal d = decimal.Parse(nl[i].InnerText, System.Globalization.CultureInfo.InvariantCulture);
 				result.SetProperty((String.Format("Vak{0:D2}", num)), d);
 			}
 

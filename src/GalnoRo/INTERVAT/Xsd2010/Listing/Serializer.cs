@@ -99,9 +99,8 @@ namespace GalnoRo.INTERVAT.Xsd2010.Listing
         /// <returns>System.Object</returns>
         public static object FromXml(string Xml, System.Type ObjType)
         {
-            // No namespace is passed here, so the root element must carry the namespace declared
-            // on the type.
-            XmlSerializer xSer = new XmlSerializer(ObjType);
+            // The same default namespace as ToXml, so a root element written there is read back.
+            XmlSerializer xSer = new XmlSerializer(ObjType, TargetNamespace);
             StringReader sr = new StringReader(Xml);
             XmlTextReader xtr = new XmlTextReader(sr);
             // With no resolver, external DTDs and entities are never fetched while reading.
