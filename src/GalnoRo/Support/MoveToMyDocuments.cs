@@ -63,7 +63,8 @@ namespace galnoRo.Support
                 var files = new[] { "galnoRo.license", "config.xml", "Registratie.xml", "DoNotShow.txt" };
                 foreach (var f in files)
                 {
-                    if (File.Exists(f))
+                    var bron = Path.Combine(Application.StartupPath, f);
+                    if (File.Exists(bron))
                     {
                         var dest = Path.Combine(myDocs, f);
                         if (File.Exists(dest))
@@ -80,7 +81,7 @@ namespace galnoRo.Support
                         }
 
                         sb.AppendLine("Begin Verplaatsen: " + dest);
-                        File.Move(f, dest);
+                        File.Move(bron, dest);
                         sb.AppendLine("Gelukt");
                         sb.AppendLine();
                     }

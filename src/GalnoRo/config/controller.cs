@@ -15,8 +15,7 @@ namespace galnoRo.config
     public class controller
     {
         /// <summary>
-        /// Loaded once, on first use of controller; stays null if loading failed before a Config
-        /// was made.
+        /// Loaded once, on first use of controller; if loading or saving fails, galnoRo closes.
         /// </summary>
         public static Config config = GetConfig();
 
@@ -48,9 +47,9 @@ namespace galnoRo.config
             catch (Exception ex)
             {
                 log.HandleFout(ex);
-                // Exit does not stop this method; it still returns, possibly with null.
+                // galnoRo stops here, so nothing goes on with a missing or half-read Config.
                 MessageBox.Show("galnoRo moet gesloten worden");
-                Application.Exit();
+                Environment.Exit(1);
             }
             return email;
         }
@@ -78,12 +77,14 @@ namespace galnoRo.config
 
         internal static void Setup()
         {
-            setup dlg = new setup();
-            dlg.config = config;
-            // Only an OK result writes the settings to config.xml.
-            if (dlg.ShowDialog() == DialogResult.OK)
+            using (setup dlg = new setup())
             {
-                SaveConfig();
+                dlg.config = config;
+                // Only an OK result writes the settings to config.xml.
+                if (dlg.ShowDialog() == DialogResult.OK)
+                {
+                    SaveConfig();
+                }
             }
         }
 

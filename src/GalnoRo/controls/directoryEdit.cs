@@ -23,21 +23,22 @@ namespace galnoRo.controls
 
         private void button1_Click(object sender, System.EventArgs e)
         {
-            FolderBrowserDialog folderBrowser = new FolderBrowserDialog();
-
-            // An empty path starts the browser at the root of drive C.
-            if (edtPath.Text == "")
+            using (FolderBrowserDialog folderBrowser = new FolderBrowserDialog())
             {
-                folderBrowser.SelectedPath = "c:\\";
-            }
-            else
-            {
-                folderBrowser.SelectedPath = edtPath.Text;
-            }
+                // An empty path starts the browser at the root of drive C.
+                if (edtPath.Text == "")
+                {
+                    folderBrowser.SelectedPath = "c:\\";
+                }
+                else
+                {
+                    folderBrowser.SelectedPath = edtPath.Text;
+                }
 
-            // On Cancel the typed path stays as it was.
-            if (folderBrowser.ShowDialog() == DialogResult.OK)
-                edtPath.Text = folderBrowser.SelectedPath;
+                // On Cancel the typed path stays as it was.
+                if (folderBrowser.ShowDialog() == DialogResult.OK)
+                    edtPath.Text = folderBrowser.SelectedPath;
+            }
         }
 
         /// <summary>

@@ -21,7 +21,7 @@ namespace galnoRo.data
             // Set before the loop because EINDE uses it to choose between month and quarter.
             aangifte.MaandAangifte = dossier.maandelijks;
 
-            TextReader tr = new StreamReader(bestand);
+            using (TextReader tr = new StreamReader(bestand))
             for (string lijn = tr.ReadLine(); lijn != null; lijn = tr.ReadLine())
             {
                 string[] delen = lijn.Split('=');
@@ -76,7 +76,6 @@ namespace galnoRo.data
                     aangifte.SetProperty(delen[0], bedrag);
                 }
             }
-            tr.Close();
             // With either licence flag set, Vak71 and Vak72 stay as read from the file.
             if (!HulpLicentie.licentie.lucasVersie && !HulpLicentie.licentie.fiscoComfortVersie)
             {

@@ -12,14 +12,19 @@ namespace galnoRo.data
             // Box 91 is confirmed before the figures are entered.
             if (data.Vak91_Gebruiken)
             {
-                frmVak91 f = new frmVak91();
-                f.ShowDialog();
+                using (frmVak91 f = new frmVak91())
+                {
+                    f.ShowDialog();
+                }
             }
      
-            frmData f2 = new frmData();
-            f2.dossier = dossier;
-            f2.data = data;
-            DialogResult _res = f2.ShowDialog();
+            DialogResult _res;
+            using (frmData f2 = new frmData())
+            {
+                f2.dossier = dossier;
+                f2.data = data;
+                _res = f2.ShowDialog();
+            }
             if (_res == DialogResult.OK)
             {
                 // Checked only after the user confirms the figures; without a licence nothing is

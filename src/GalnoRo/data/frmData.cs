@@ -280,8 +280,10 @@ namespace galnoRo.data
         }
         void BtnInfoClick(object sender, EventArgs e)
         {
-            frmBTW_Info frm = new frmBTW_Info();
-            frm.ShowDialog();
+            using (frmBTW_Info frm = new frmBTW_Info())
+            {
+                frm.ShowDialog();
+            }
         }
         void frmData_FormClosing(object sender, FormClosingEventArgs e)
         {

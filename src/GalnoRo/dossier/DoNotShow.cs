@@ -76,7 +76,7 @@ namespace galnoRo.dossier
 
             if (Exists(naam))
             {
-                Items.Remove(naam);
+                Items.RemoveAll(d => d.ToUpper().Equals(naam.ToUpper()));
             }
         }
 

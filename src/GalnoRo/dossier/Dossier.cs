@@ -70,6 +70,8 @@ namespace galnoRo.dossier
             naam = naam.Replace(".", "_");
             naam = naam.Replace("*", "_");
             naam = naam.Replace("?", "_");
+            foreach (char c in Path.GetInvalidFileNameChars())
+                naam = naam.Replace(c, '_');
             return Path.Combine(FolderHelper.DataFolder(), Path.Combine(naam, dossierNaam));
         }
 

@@ -98,10 +98,10 @@ namespace galnoRo.update
                 throw new Exception($"Fout in versie nummer: {versie}");
             }
 
-           long n = int.Parse(onderdelen[0]) * 100000000 +
-                    int.Parse(onderdelen[1]) * 10000 +
-                    int.Parse(onderdelen[2]) * 100 +
-                    int.Parse(onderdelen[3]);
+           long n = long.Parse(onderdelen[0]) * 1000000000000000 +
+                    long.Parse(onderdelen[1]) * 10000000000 +
+                    long.Parse(onderdelen[2]) * 100000 +
+                    long.Parse(onderdelen[3]);
 
             return n;
         }

@@ -57,8 +57,6 @@ namespace galnoRo.INTERVAT.INTRA
     {
         public Lijn(string tekst)
         {
-            // Trimming first means columns are counted from the first non-blank character.
-            tekst = tekst.Trim();
             VolgNummer = int.Parse(tekst.Substring(0, 6));
             Naam = tekst.Substring(6, 32);
             Adres = tekst.Substring(38, 24);
@@ -67,7 +65,7 @@ namespace galnoRo.INTERVAT.INTRA
             BtwNummer = tekst.Substring(92, 12).Trim();
             Code = tekst.Substring(104, 1);
             // The 13-character amount treats spaces as zeros: "       125000" becomes 125000. The
-            // trimmed line needs at least 118 characters.
+            // line needs at least 118 characters.
             string s = tekst.Substring(105, 13);
             s = s.Replace(' ', '0');
             BedragEx = long.Parse(s);
