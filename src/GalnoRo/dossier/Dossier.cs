@@ -71,7 +71,9 @@ namespace galnoRo.dossier
             naam = naam.Replace("*", "_");
             naam = naam.Replace("?", "_");
             foreach (char c in Path.GetInvalidFileNameChars())
+            {
                 naam = naam.Replace(c, '_');
+            }
             return Path.Combine(FolderHelper.DataFolder(), Path.Combine(naam, dossierNaam));
         }
 
