@@ -53,23 +53,25 @@ namespace galnoRo.INTERVAT.Xsd2010.Aangifte {
         private ItemChoiceType1 __ItemElementName;
         
         
-private string __D81;
+        private string __D81;
             
-private string __D82;
+        private string __D82;
             
-private string __D83;
+        private string __D83;
             
-private string __D84;
+        private string __D84;
             
-private string __D85;
+        private string __D85;
             
-private string __D86;
+        private string __D86;
             
-private string __D87;
+        private string __D87;
             
-private string __D88;
+        private string __D88;
             
-private string __D91;public string D0 {
+        private string __D91;
+        
+        public string D0 {
             get {
                 return this.__D0;
             }
@@ -262,7 +264,7 @@ private string __D91;public string D0 {
             }
         }
         
-public string D81 {
+        public string D81 {
             get {
                 return this.__D81;
             }
@@ -271,7 +273,7 @@ public string D81 {
             }
         }
         
-public string D82 {
+        public string D82 {
             get {
                 return this.__D82;
             }
@@ -280,7 +282,7 @@ public string D82 {
             }
         }
         
-public string D83 {
+        public string D83 {
             get {
                 return this.__D83;
             }
@@ -289,7 +291,7 @@ public string D83 {
             }
         }
         
-public string D84 {
+        public string D84 {
             get {
                 return this.__D84;
             }
@@ -298,7 +300,7 @@ public string D84 {
             }
         }
         
-public string D85 {
+        public string D85 {
             get {
                 return this.__D85;
             }
@@ -307,7 +309,7 @@ public string D85 {
             }
         }
         
-public string D86 {
+        public string D86 {
             get {
                 return this.__D86;
             }
@@ -316,7 +318,7 @@ public string D86 {
             }
         }
         
-public string D87 {
+        public string D87 {
             get {
                 return this.__D87;
             }
@@ -325,7 +327,7 @@ public string D87 {
             }
         }
         
-public string D88 {
+        public string D88 {
             get {
                 return this.__D88;
             }
@@ -334,14 +336,16 @@ public string D88 {
             }
         }
         
-public string D91 {
+        public string D91 {
             get {
                 return this.__D91;
             }
             set {
                 this.__D91 = value;
             }
-        }public virtual string Xml {
+        }
+        
+        public virtual string Xml {
             get {
                 return Serializer.ToXml(this, this.GetType());
             }
@@ -383,7 +387,9 @@ public string D91 {
             set {
                 this.__DATA_ELEM = value;
             }
-        }public virtual string Xml {
+        }
+        
+        public virtual string Xml {
             get {
                 return Serializer.ToXml(this, this.GetType());
             }
@@ -426,7 +432,9 @@ public string D91 {
         
         private FileAttachment_TypeCollection __FileAttachment;
         
-        private DATA __DATA;[System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
+        private DATA __DATA;
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="integer")]
         public string RECNUM {
             get {
                 return this.__RECNUM;
@@ -600,7 +608,9 @@ public string D91 {
             set {
                 this.__DATA = value;
             }
-        }public virtual string Xml {
+        }
+        
+        public virtual string Xml {
             get {
                 return Serializer.ToXml(this, this.GetType());
             }
@@ -667,7 +677,9 @@ public string D91 {
             set {
                 this.__vatRecord = value;
             }
-        }public virtual string Xml {
+        }
+        
+        public virtual string Xml {
             get {
                 return Serializer.ToXml(this, this.GetType());
             }
@@ -728,7 +740,9 @@ public string D91 {
             set {
                 this.__FileDescription = value;
             }
-        }public virtual string Xml {
+        }
+        
+        public virtual string Xml {
             get {
                 return Serializer.ToXml(this, this.GetType());
             }
@@ -798,7 +812,9 @@ public string D91 {
         
         public virtual Enumerator GetEnumerator() {
             return new Enumerator(this);
-        }public virtual string Xml {
+        }
+        
+        public virtual string Xml {
             get {
                 return Serializer.ToXml(this, this.GetType());
             }
@@ -897,7 +913,9 @@ public string D91 {
         
         public virtual Enumerator GetEnumerator() {
             return new Enumerator(this);
-        }public virtual string Xml {
+        }
+        
+        public virtual string Xml {
             get {
                 return Serializer.ToXml(this, this.GetType());
             }
