@@ -431,8 +431,8 @@ namespace Belcotax_2010
         }
         
         /// <summary>
-        /// The 2099 and 2109 codes also appear on the 281.25 and 281.30 records, where 2109 uses
-        /// the same element name suffix.
+        /// The 2109 code also appears on the 281.25 and 281.30 records, with the same element name
+        /// suffix, and 2099 on the 281.30 record.
         /// </summary>
         [global::System.Xml.Serialization.XmlElementAttribute(Form = global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string f20_2099_aard {

@@ -50,10 +50,10 @@ namespace Belcotax_2010 {
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string f40_2062_belastbaarbedragvanaf {
             get {
-                return this.__f40_2062_belastbaarbedragvanaafField;
+                return this.__f40_2062_belastbaarbedragvanafField;
             }
             set {
-                this.__f40_2062_belastbaarbedragvanaafField = value;
+                this.__f40_2062_belastbaarbedragvanafField = value;
             }
         }
 
@@ -104,7 +104,7 @@ namespace Belcotax_2010 {
 
         private string __f40_2061_afgehoudenroervooField;
 
-        private string __f40_2062_belastbaarbedragvanaafField;
+        private string __f40_2062_belastbaarbedragvanafField;
 
         private string __f40_2099_contractField;
 

@@ -27,10 +27,9 @@ namespace Belcotax_2010
                 var xdoc = new XmlDocument();
                 XmlTextReader textReader = null;
                 // The XML is a whole element as ToXml gives it, e.g. "<Fiche28101>...</Fiche28101>".
-                string textToBeParsed = xml;
                 try
                 {
-                    textReader = new XmlTextReader(new StringReader(textToBeParsed));
+                    textReader = new XmlTextReader(new StringReader(xml));
                     xdoc.Load(textReader);
                 }
                 finally
@@ -80,7 +79,7 @@ namespace Belcotax_2010
             }
         }
 
-        // remove the first line of the xml, otherwise cannot be read by the serializer
+        // Drops the XML declaration, so the text is just the element (as FromXml takes it).
         private static String RemoveXmlDocTag(string xmlString)
         {
             int firstIndex = xmlString.IndexOf("<?xml", StringComparison.InvariantCulture);
