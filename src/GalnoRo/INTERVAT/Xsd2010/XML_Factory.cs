@@ -131,7 +131,7 @@ namespace galnoRo.INTERVAT.xsd2010
             {
                 licentie.Licentie lic = licentie.HulpLicentie.licentie;
 
-                GalnoRo.INTERVAT.Xsd2010.Intra.VatIntra VATListing = new GalnoRo.INTERVAT.Xsd2010.Intra.VatIntra();
+                GalnoRo.INTERVAT.Xsd2010.Intra.VatIntra vatIntra = new GalnoRo.INTERVAT.Xsd2010.Intra.VatIntra();
                 var agentRepr = new GalnoRo.INTERVAT.Xsd2010.Intra.AgentRepr();
                 agentRepr.DecNumber = 1;
                 // When the licence is marked as agent, the licence holder is reported as agent and
@@ -155,17 +155,17 @@ namespace galnoRo.INTERVAT.xsd2010
                     agentRepr.CompanyInfo.Name = dossier.naam;
                     agentRepr.CompanyInfo.Street = dossier.adres1;
                 }
-                VATListing.AgentRepr = agentRepr;
-                VATListing.SenderId = agentRepr.CompanyInfo.VATNum;
-                VATListing.SenderDate = DateTime.Now;
+                vatIntra.AgentRepr = agentRepr;
+                vatIntra.SenderId = agentRepr.CompanyInfo.VATNum;
+                vatIntra.SenderDate = DateTime.Now;
 
-                VATListing.MandataireId = "DUMMY FAQ.5";
+                vatIntra.MandataireId = "DUMMY FAQ.5";
                 // ControlRef drops the first two characters of the sender VAT number, which is the
                 // country code added just above, and appends "0001". For example, "BE0123456789"
                 // gives "01234567890001".
-                VATListing.ControlRef = agentRepr.CompanyInfo.VATNum.Substring(2) + "0001";
+                vatIntra.ControlRef = agentRepr.CompanyInfo.VATNum.Substring(2) + "0001";
 
-                VATListing.DeclarantList = new GalnoRo.INTERVAT.Xsd2010.Intra.DeclarantListTypeCollection();
+                vatIntra.DeclarantList = new GalnoRo.INTERVAT.Xsd2010.Intra.DeclarantListTypeCollection();
                 var declarListType = new GalnoRo.INTERVAT.Xsd2010.Intra.DeclarantListType();
 
                 declarListType.CompanyInfo = new GalnoRo.INTERVAT.Xsd2010.Intra.CompanyInfoBe();
@@ -187,7 +187,7 @@ namespace galnoRo.INTERVAT.xsd2010
                 declarListType.CompanyInfo.Country = dossier.ISOCodeLand;
                 // DeclarantNum extends ControlRef with "00001", so it always begins with the
                 // sender's control reference.
-                declarListType.DeclarantNum = VATListing.ControlRef + "00001";
+                declarListType.DeclarantNum = vatIntra.ControlRef + "00001";
                 declarListType.SequenceNum = 1;
                 declarListType.AmountSum = lijnTotaal.Totaal;
                 declarListType.ClientNbr = (UInt32)aantalKlanten;
@@ -195,7 +195,7 @@ namespace galnoRo.INTERVAT.xsd2010
                 // Periode is zero-padded to six digits.
                 declarListType.Period = string.Format("{0:000000}", lijnAangever.Periode);
 
-                VATListing.DeclarantList.Add(declarListType);
+                vatIntra.DeclarantList.Add(declarListType);
 
                 //Nu alle klanten langsgaan...
                 for (int klant = 1; klant <= aantalKlanten; klant++)
@@ -217,7 +217,7 @@ namespace galnoRo.INTERVAT.xsd2010
                 }
 
                 GalnoRo.INTERVAT.Xsd2010.Intra.Serializer.PrettyPrint = true;
-                var xml = GalnoRo.INTERVAT.Xsd2010.Intra.Serializer.ToXml(VATListing, typeof(GalnoRo.INTERVAT.Xsd2010.Intra.VatIntra));
+                var xml = GalnoRo.INTERVAT.Xsd2010.Intra.Serializer.ToXml(vatIntra, typeof(GalnoRo.INTERVAT.Xsd2010.Intra.VatIntra));
 
                 StreamWriter sw = new StreamWriter(fileNaam);
                 sw.Write(xml);

@@ -107,7 +107,7 @@ namespace galnoRo.INTERVAT.xsd2012
 				vat.Representative.RepresentativeID = new aangifte.RepresentativeID_Type();
 				vat.Representative.RepresentativeID.identificationType = (aangifte.RepresentativeIDType_Type)Enum.Parse(typeof(aangifte.RepresentativeIDType_Type), HulpLicentie.licentie.RepresentativeId_Type.ToString());
 				vat.Representative.RepresentativeID.issuedBy = HulpLicentie.licentie.RepresentativeId_IssuedBy;
-				vat.Representative.RepresentativeID.Value = HulpLicentie.licentie.RepresentativeId.ToString().Replace(".", "");
+				vat.Representative.RepresentativeID.Value = HulpLicentie.licentie.RepresentativeId.Replace(".", "");
 			}
 
 			// Exactly one declaration is sent, so the count and the sequence number are both fixed
@@ -238,10 +238,9 @@ namespace galnoRo.INTERVAT.xsd2012
 				consignment.Representative.RepresentativeID = new intra.RepresentativeID_Type();
 				// The licence's identification type is matched to the schema enum by name. If the
 				// name has no matching member, Enum.Parse throws.
-				var xyz = (intra.RepresentativeIDType_Type)Enum.Parse(typeof(intra.RepresentativeIDType_Type), HulpLicentie.licentie.RepresentativeId_Type.ToString());
-				consignment.Representative.RepresentativeID.identificationType = xyz;
+				consignment.Representative.RepresentativeID.identificationType = (intra.RepresentativeIDType_Type)Enum.Parse(typeof(intra.RepresentativeIDType_Type), HulpLicentie.licentie.RepresentativeId_Type.ToString());
 				consignment.Representative.RepresentativeID.issuedBy = HulpLicentie.licentie.RepresentativeId_IssuedBy;
-				consignment.Representative.RepresentativeID.Value = HulpLicentie.licentie.RepresentativeId.ToString().Replace(".", "");
+				consignment.Representative.RepresentativeID.Value = HulpLicentie.licentie.RepresentativeId.Replace(".", "");
 			}
 
 
@@ -356,10 +355,9 @@ namespace galnoRo.INTERVAT.xsd2012
 				clc.Representative.EmailAddress = HulpLicentie.licentie.email;
 				clc.Representative.Street = HulpLicentie.licentie.adres1;
 				clc.Representative.RepresentativeID = new listing.RepresentativeID_Type();
-				var hier = (listing.RepresentativeIDType_Type)Enum.Parse(typeof(listing.RepresentativeIDType_Type), HulpLicentie.licentie.RepresentativeId_Type.ToString());
-				clc.Representative.RepresentativeID.identificationType = hier;
+				clc.Representative.RepresentativeID.identificationType = (listing.RepresentativeIDType_Type)Enum.Parse(typeof(listing.RepresentativeIDType_Type), HulpLicentie.licentie.RepresentativeId_Type.ToString());
 				clc.Representative.RepresentativeID.issuedBy = HulpLicentie.licentie.RepresentativeId_IssuedBy;
-				clc.Representative.RepresentativeID.Value = HulpLicentie.licentie.RepresentativeId.ToString().Replace(".", "");
+				clc.Representative.RepresentativeID.Value = HulpLicentie.licentie.RepresentativeId.Replace(".", "");
 			}
 
 
