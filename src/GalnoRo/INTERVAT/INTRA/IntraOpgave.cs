@@ -17,28 +17,27 @@ namespace galnoRo.INTERVAT.INTRA
         public IntraOpgave(string path)
             :base()
         {
-            Encoding wa = Encoding.Default;
-            using (StreamReader sr = new StreamReader(path, wa))
+            using (StreamReader sr = new StreamReader(path, Encoding.Default))
             {
                 string lijn;
                 while ((lijn = sr.ReadLine()) != null)
                 {
-                    ILijn tmp = LijnFactory.Create(lijn);
-                    if (tmp is ILijnAgent)
+                    ILijn regel = LijnFactory.Create(lijn);
+                    if (regel is ILijnAgent)
                     {
-                        lijnAgent = (ILijnAgent)tmp;
+                        lijnAgent = (ILijnAgent)regel;
                     }
-                    if (tmp is ILijnAangever)
+                    if (regel is ILijnAangever)
                     {
-                        lijnAangever = (ILijnAangever)tmp;
+                        lijnAangever = (ILijnAangever)regel;
                     }
-                    if (tmp is ILijnTotaal)
+                    if (regel is ILijnTotaal)
                     {
-                        lijnTotaal = (ILijnTotaal)tmp;
+                        lijnTotaal = (ILijnTotaal)regel;
                     }
-                    if (tmp is ILijnData)
+                    if (regel is ILijnData)
                     {
-                        data.Add(tmp as protLijnData);
+                        data.Add(regel as protLijnData);
                         aantalKlanten++;
                     }
                 }
@@ -47,9 +46,9 @@ namespace galnoRo.INTERVAT.INTRA
 
         internal void SaveAsXML(galnoRo.dossier.Dossier dossier, string fileNaam)
         {
-            string locatie2 = XML_Factory.MaakIntra(aantalKlanten, dossier, fileNaam, this.Test, this.lijnAgent, this.lijnAangever, this.lijnTotaal, data);
-            Clipboard.SetText(locatie2);
-            MessageBox.Show(string.Format("De locatie van het XML document werd op het clipboard geplaatst.\r\nU kan dit nu op de INTRAVAT website kleven.\r\n\r\n{0}", locatie2));
+            string locatie = XML_Factory.MaakIntra(aantalKlanten, dossier, fileNaam, this.Test, this.lijnAgent, this.lijnAangever, this.lijnTotaal, data);
+            Clipboard.SetText(locatie);
+            MessageBox.Show(string.Format("De locatie van het XML document werd op het clipboard geplaatst.\r\nU kan dit nu op de INTRAVAT website kleven.\r\n\r\n{0}", locatie));
         }
     }
 

@@ -12,7 +12,7 @@ namespace galnoRo.INTERVAT.INTRA
         private string _Adres;
         private string _Plaats;
         private string _Land;
-        private string __OndernemingsNummer;
+        private string _OndernemingsNummer;
         private string _Munt;
         private UInt32 _Periode;
 
@@ -46,11 +46,11 @@ namespace galnoRo.INTERVAT.INTRA
         {
             get
             {
-                return __OndernemingsNummer;
+                return _OndernemingsNummer;
             }
             set
             {
-                __OndernemingsNummer = value;
+                _OndernemingsNummer = value;
             }
         }
 

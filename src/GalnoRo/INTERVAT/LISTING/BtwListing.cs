@@ -19,13 +19,12 @@ namespace galnoRo.INTERVAT.LISTING
         {
             // Only the first 139 characters are inspected: a carriage return there means
             // line-based records, otherwise the file is read as fixed 128-character blocks.
-            Encoding wa = Encoding.Default;
-            StreamReader sr = new StreamReader(path, wa);
+            StreamReader sr = new StreamReader(path, Encoding.Default);
             char[] chars = new char[140];
             sr.ReadBlock(chars, 0, 139);
             sr.Close();
-            string tmp = new string(chars);
-            if (tmp.Contains("\r"))
+            string begin = new string(chars);
+            if (begin.Contains("\r"))
             {
                 this.CRLF(path);
             }
@@ -43,16 +42,16 @@ namespace galnoRo.INTERVAT.LISTING
         {
             // Code page 850 is used unless one of the two licence flags is set, in which case the
             // system default code page is used.
-            Encoding wa;
+            Encoding encoding;
             if (licentie.lucasVersie || licentie.fiscoComfortVersie)
             {
-                wa = Encoding.Default;
+                encoding = Encoding.Default;
             }
             else
             {
-                wa = Encoding.GetEncoding(850);
+                encoding = Encoding.GetEncoding(850);
             }
-            using (StreamReader sr = new StreamReader(path, wa))
+            using (StreamReader sr = new StreamReader(path, encoding))
             {
                 char[] chars = new char[128];
                 // Reading stops at the first block shorter than 128 characters, so a trailing
@@ -60,32 +59,32 @@ namespace galnoRo.INTERVAT.LISTING
                 while (sr.ReadBlock(chars, 0, 128) == 128)
                 {
                     string txt = new string(chars);
-                    ILijn tmp = LijnFactory.Create(txt);
-                    if (tmp is ILijnAgent)
+                    ILijn lijn = LijnFactory.Create(txt);
+                    if (lijn is ILijnAgent)
                     {
-                        this.lijnAgent=(ILijnAgent)tmp;
+                        this.lijnAgent=(ILijnAgent)lijn;
                     }
-                    if (tmp is ILijnAangever)
+                    if (lijn is ILijnAangever)
                     {
-                        this.lijnAangever=(ILijnAangever)tmp;
+                        this.lijnAangever=(ILijnAangever)lijn;
                     }
-                    if (tmp is ILijnTotaal)
+                    if (lijn is ILijnTotaal)
                     {
-                        this.lijnTotaal=(ILijnTotaal)tmp;
+                        this.lijnTotaal=(ILijnTotaal)lijn;
                     }
                     // Records with the same BtwNummer are merged into the first one, as in the
                     // line-based reader.
-                    if (tmp is ILijnData)
+                    if (lijn is ILijnData)
                     {
-                        protLijnData lijn2 = data.Cast<protLijnData>().Where(l => l.BtwNummer.Equals(((protLijnData)tmp).BtwNummer)).FirstOrDefault();
-                        if (lijn2 != null)
+                        protLijnData bestaande = data.Cast<protLijnData>().Where(l => l.BtwNummer.Equals(((protLijnData)lijn).BtwNummer)).FirstOrDefault();
+                        if (bestaande != null)
                         {
-                            lijn2.BedragBTW += ((protLijnData)tmp).BedragBTW;
-                            lijn2.BedragEx += ((protLijnData)tmp).BedragEx;
+                            bestaande.BedragBTW += ((protLijnData)lijn).BedragBTW;
+                            bestaande.BedragEx += ((protLijnData)lijn).BedragEx;
                         }
                         else
                         {
-                            data.Add((protLijnData)(tmp as Lijn));
+                            data.Add(lijn as Lijn);
                             aantalAfnemers++;
                         }
                     }
@@ -101,16 +100,16 @@ namespace galnoRo.INTERVAT.LISTING
         void CRLF(string path)
         {
             ILijn lijn;
-            Encoding wa;
+            Encoding encoding;
             if (licentie.lucasVersie || licentie.fiscoComfortVersie)
             {
-                wa = Encoding.Default;
+                encoding = Encoding.Default;
             }
             else
             {
-                wa = Encoding.GetEncoding(850);
+                encoding = Encoding.GetEncoding(850);
             }
-            StreamReader sr = new StreamReader(path, wa);
+            StreamReader sr = new StreamReader(path, encoding);
             string txt = null;
             try
             {
@@ -134,11 +133,11 @@ namespace galnoRo.INTERVAT.LISTING
                     // counts distinct numbers.
                     if (lijn is ILijnData)
                     {
-                        protLijnData lijn2 = data.Cast<protLijnData>().Where(l => l.BtwNummer.Equals(((protLijnData)lijn).BtwNummer)).FirstOrDefault();
-                        if (lijn2 != null)
+                        protLijnData bestaande = data.Cast<protLijnData>().Where(l => l.BtwNummer.Equals(((protLijnData)lijn).BtwNummer)).FirstOrDefault();
+                        if (bestaande != null)
                         {
-                            lijn2.BedragBTW += ((protLijnData)lijn).BedragBTW;
-                            lijn2.BedragEx += ((protLijnData)lijn).BedragEx;
+                            bestaande.BedragBTW += ((protLijnData)lijn).BedragBTW;
+                            bestaande.BedragEx += ((protLijnData)lijn).BedragEx;
                         }
                         else
                         {
@@ -160,9 +159,9 @@ namespace galnoRo.INTERVAT.LISTING
         internal void SaveAsXML(galnoRo.dossier.Dossier dossier, string fileNaam)
         {
             // Clipboard.SetText throws on a null or empty string and needs an STA thread.
-            string locatie2 = XML_Factory.MaakListing(aantalAfnemers, dossier, fileNaam, this.Test, this.lijnAgent, this.lijnAangever, this.lijnTotaal, data);
-            Clipboard.SetText(locatie2);
-            MessageBox.Show(string.Format("De locatie van het XML document werd op het clipboard geplaatst.\r\nU kan dit nu op de INTRAVAT website kleven.\r\n\r\n{0}", locatie2));
+            string locatie = XML_Factory.MaakListing(aantalAfnemers, dossier, fileNaam, this.Test, this.lijnAgent, this.lijnAangever, this.lijnTotaal, data);
+            Clipboard.SetText(locatie);
+            MessageBox.Show(string.Format("De locatie van het XML document werd op het clipboard geplaatst.\r\nU kan dit nu op de INTRAVAT website kleven.\r\n\r\n{0}", locatie));
         }
     }
     /// <summary>
@@ -197,7 +196,7 @@ namespace galnoRo.INTERVAT.LISTING
         string _Adres;
         string _Plaats;
         string _Land;
-        string __OndernemingsNummer;
+        string _OndernemingsNummer;
         string _Munt;
         uint _Periode;
         public long VRjaarOmzet;
@@ -214,8 +213,8 @@ namespace galnoRo.INTERVAT.LISTING
         }
         public string OndernemingsNummer
         {
-            get { return __OndernemingsNummer; }
-            set { __OndernemingsNummer = value; }
+            get { return _OndernemingsNummer; }
+            set { _OndernemingsNummer = value; }
         }
         public string Land
         {
@@ -331,16 +330,16 @@ namespace galnoRo.INTERVAT.LISTING
         /// </summary>
         public static ILijn Create(string txt)
         {
-            string C = txt.Substring(0, 6);
-            if (C == "555555")
+            string soort = txt.Substring(0, 6);
+            if (soort == "555555")
             {
                 return new Lijn555555(txt);
             }
-            if (C == "000000")
+            if (soort == "000000")
             {
                 return new Lijn000000(txt);
             }
-            if (C == "999999")
+            if (soort == "999999")
             {
                 return new Lijn999999(txt);
             }
