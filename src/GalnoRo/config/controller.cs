@@ -23,25 +23,25 @@ namespace galnoRo.config
 
         private static Config GetConfig()
         {
-            Config email = null;
+            Config config = null;
             try
             {
                 String confFile = System.IO.Path.Combine(FolderHelper.DataFolder(), "config.xml");
                 if (File.Exists(confFile))
                 {
-                    email = adeXML.FromDisk<Config>(confFile);
+                    config = adeXML.FromDisk<Config>(confFile);
                 }
                 else
                 {
-                    email = new Config();
+                    config = new Config();
                 }
                 // Older or new files get the newer portal address once and are saved at once, so
                 // this step does not run again.
-                if (!email.Ready4_2010)
+                if (!config.Ready4_2010)
                 {
-                    email.urlIntravat = "https://ccff02.minfin.fgov.be/CCFF_SP1/extra/index.do";
-                    email.Ready4_2010 = true;
-                    controller.Save(email);
+                    config.urlIntravat = "https://ccff02.minfin.fgov.be/CCFF_SP1/extra/index.do";
+                    config.Ready4_2010 = true;
+                    controller.Save(config);
                 }
             }
             catch (Exception ex)
@@ -51,7 +51,7 @@ namespace galnoRo.config
                 MessageBox.Show("galnoRo moet gesloten worden");
                 Environment.Exit(1);
             }
-            return email;
+            return config;
         }
 
         /// <summary>

@@ -17,7 +17,7 @@ namespace galnoRo.controles
 
                     // The check digits are 97 minus code mod 97: 12345678 leaves 3, so 1234567894
                     // passes.
-                    isCorrect = (97 - code + ((int)(code / 97) * 97)) == controlegetal;
+                    isCorrect = (97 - code + ((code / 97) * 97)) == controlegetal;
                 }
                 catch { }
             }

@@ -31,7 +31,7 @@ namespace galnoRo.controls
 
             // The fore colour of DrawItemEventArgs is read-only, so a new args object carries the
             // grey colour to the base drawing.
-            DrawItemEventArgs args = new DrawItemEventArgs(e.Graphics, e.Font, new Rectangle(e.Bounds.Location, e.Bounds.Size), e.Index, e.State, itemTextColor, e.BackColor);
+            DrawItemEventArgs args = new DrawItemEventArgs(e.Graphics, e.Font, e.Bounds, e.Index, e.State, itemTextColor, e.BackColor);
 
             base.OnDrawItem(args);
         }
@@ -40,7 +40,7 @@ namespace galnoRo.controls
             e.DrawBackground();
             System.Drawing.Brush myBrush = System.Drawing.Brushes.Black;
 
-            bool itemIsSelected = (e.State & DrawItemState.Selected) == DrawItemState.Selected; ;
+            bool itemIsSelected = (e.State & DrawItemState.Selected) == DrawItemState.Selected;
 
             // With Index -1 only the background and the focus rectangle are drawn.
             if (e.Index >= 0)

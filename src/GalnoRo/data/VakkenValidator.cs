@@ -40,8 +40,8 @@ namespace galnoRo.data
             // Runs only while Vak72 is zero and compares decimals exactly, so a difference of one
             // cent already fails.
             RuleFor(d => d.Vak72 == 0 && d.Vak54 + d.Vak55 + d.Vak56 + d.Vak57 + d.Vak61 + d.Vak63 - d.Vak59 - d.Vak64 - d.Vak62 != d.Vak71).NotEqual(true).WithMessage("Het bedrag in rooster 71 is verschillend van de som van de roosters 54,55,56,57,61,63  min de som van de roosters 59,62,64");
-            // Also true when Vak71 is nonzero and Vak72 is set, so rule 33 is skipped in that case
-            // but this rule still reports it.
+            // Also true when Vak71 is nonzero and Vak72 is set, so the rule above is skipped in that
+            // case but this rule still reports it.
             RuleFor(d => d.Vak72 != 0 && d.Vak71 != 0).NotEqual(true).WithMessage("Rooster 71 en 72 kunnen niet gelijktijdig ingevuld zijn");
             RuleFor(d => d.Vak91 != 0 && d.MaandAangifte == false).NotEqual(true).WithMessage("Rooster 91 is enkel voor belastingplichtigen die gehouden zijn tot het indienen van een maandaangifte");
             // A nonzero Vak91 outside period 12 always fails here, and the next rule can fail as

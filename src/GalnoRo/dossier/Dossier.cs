@@ -65,7 +65,7 @@ namespace galnoRo.dossier
         /// </summary>
         public string MapNaam()
         {
-            string naam = naam = this.naam.Replace("&", "_");
+            string naam = this.naam.Replace("&", "_");
             naam = naam.Replace("\\", "_");
             naam = naam.Replace(".", "_");
             naam = naam.Replace("*", "_");

@@ -68,7 +68,7 @@ namespace galnoRo.update
                         {
                             updaterCloseApp(sender, new EventArgs());
                         }
-                    };
+                    }
                 }
                 else
                 {
@@ -98,12 +98,10 @@ namespace galnoRo.update
                 throw new Exception($"Fout in versie nummer: {versie}");
             }
 
-           long n = long.Parse(onderdelen[0]) * 1000000000000000 +
-                    long.Parse(onderdelen[1]) * 10000000000 +
-                    long.Parse(onderdelen[2]) * 100000 +
-                    long.Parse(onderdelen[3]);
-
-            return n;
+            return long.Parse(onderdelen[0]) * 1000000000000000 +
+                   long.Parse(onderdelen[1]) * 10000000000 +
+                   long.Parse(onderdelen[2]) * 100000 +
+                   long.Parse(onderdelen[3]);
         }
         private void bw_DoWork(object sender, DoWorkEventArgs e)
         {
@@ -118,8 +116,7 @@ namespace galnoRo.update
                 net.syritia.www.SoftwareUpdateService ws = new net.syritia.www.SoftwareUpdateService();
                 string licentieSleutel = "";
 
-                var result = ws.GetVersieInformatie("syritiaBTWV2", licentie.licentieHouder, licentieSleutel, Versie.versie());
-                e.Result = result;
+                e.Result = ws.GetVersieInformatie("syritiaBTWV2", licentie.licentieHouder, licentieSleutel, Versie.versie());
             }
             catch { }
         }
